@@ -282,10 +282,10 @@ namespace raltenix.unitycommunication {
       }
       private Camera PrepareBuilder() {
         if (resultIsReadOnly) {
-          Camera element = result;
+          Camera original = result;
           result = new Camera();
           resultIsReadOnly = false;
-          MergeFrom(element);
+          MergeFrom(original);
         }
         return result;
       }
